@@ -44,7 +44,8 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// Each frame: Awake once for each script of an active object; Start once for each enabled
+		/// Each frame: Awake once for each script of an active object, then OnEnable if it is
+		/// enabled (later, each time it is enabled again); Start once for each enabled
 		/// script, before its first Update (a script that starts disabled gets it in the first frame
 		/// after it is enabled); Update for each enabled script; then the coroutines that are due,
 		/// whether their script is enabled or not.
@@ -60,6 +61,10 @@ namespace UnityEngine
 				{
 					script.awoken = true;
 					script.Call("Awake");
+					if (script.enabled)
+					{
+						script.Call("OnEnable");
+					}
 				}
 				foreach (MonoBehaviour script in scripts.Where(s => s.enabled && !s.started))
 				{

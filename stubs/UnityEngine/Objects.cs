@@ -59,7 +59,24 @@ namespace UnityEngine
 
 	public class Behaviour : Component
 	{
-		public bool enabled = true;
+		bool isEnabled = true;
+
+		/// <summary>
+		/// Turning an awoken script on calls its OnEnable at once, as the engine does.
+		/// </summary>
+		public bool enabled
+		{
+			get { return isEnabled; }
+			set
+			{
+				bool was = isEnabled;
+				isEnabled = value;
+				if (value && !was && this is MonoBehaviour script && script.awoken)
+				{
+					script.Call("OnEnable");
+				}
+			}
+		}
 	}
 
 	public class Sprite : Object
