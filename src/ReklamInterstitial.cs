@@ -14,7 +14,7 @@ public class ReklamInterstitial : MonoBehaviour
 	public Benzin bnz;
 
 	// Use this for initialization
-	void Start()
+	void OnEnable()
 	{
 		//oyun başladığında yeni bir reklam alıyoruz
 		YeniReklamAl(null, null);
@@ -72,7 +72,7 @@ public class ReklamInterstitial : MonoBehaviour
 		reklamObjesi.LoadAd(reklamİstegi);
 	}
 	/// <summary>
-	/// Enabling the component runs Start on its first enable, which loads and shows the ad. At
+	/// Enabling the component runs OnEnable each time, which loads and shows the ad. At
 	/// exactly 5 fuel the error panel opens instead, and above 5 nothing happens.
 	/// </summary>
 	public void ReklamiAc()

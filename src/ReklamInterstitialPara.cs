@@ -14,7 +14,7 @@ public class ReklamInterstitialPara : MonoBehaviour {
 	public Benzin bnz;
 	
 	// Use this for initialization
-	void Start ()
+	void OnEnable ()
     {
 		//oyun başladığında yeni bir reklam alıyoruz
 		YeniReklamAl (null, null);

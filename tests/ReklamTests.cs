@@ -30,6 +30,19 @@ public class ReklamTests
 		reklam.panelKapa();
 
 		Assert.False(reklam.panel.activeSelf);
+
+		// Fuel spent since: a second request shows a new ad and fills the fuel again.
+		PlayerPrefs.SetInt("ToplamBenzin", 2);
+		Engine.Play(1);
+		cikti = Oyun.Cikti(() =>
+		{
+			reklam.ReklamiAc();
+			Engine.Play(15);
+		});
+
+		Assert.Contains("Ad shown", cikti);
+		Assert.Equal(5, PlayerPrefs.GetInt("ToplamBenzin"));
+		Assert.True(reklam.panel.activeSelf);
 	}
 
 	[Fact]
@@ -75,6 +88,16 @@ public class ReklamTests
 		reklam.panelKapa();
 
 		Assert.False(reklam.Parapanel.activeSelf);
+
+		cikti = Oyun.Cikti(() =>
+		{
+			reklam.ReklamiAc();
+			Engine.Play(15);
+		});
+
+		Assert.Contains("Ad shown", cikti);
+		Assert.Equal(2200, PlayerPrefs.GetInt("ToplamPara"));
+		Assert.True(reklam.Parapanel.activeSelf);
 	}
 
 	[Fact]
